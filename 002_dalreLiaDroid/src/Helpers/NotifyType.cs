@@ -1,0 +1,8 @@
+namespace dalreLia.Helpers
+{
+    public enum NotifyType
+    {
+        transaction,
+        entry
+    }
+}

@@ -1,0 +1,106 @@
+extern alias droid;
+
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Android;
+using Android.App;
+using Android.Content;
+using Android.Runtime;
+using dalreLia.DataService;
+using dalreLia.Droid;
+using dalreLia.Helpers;
+using IE.Imobile.Extremepush;
+using IE.Imobile.Extremepush.Api.Model;
+using Plugin.CurrentActivity;
+using Xunit;
+
+namespace Tests {
+
+	public class AppTests {
+		static readonly Dictionary<string, string> Present = new Dictionary<string, string> { ["action"] = "present" };
+
+		/// <summary>
+		/// Starts the app as Android does: the Java object first, then the wrap constructor, then OnCreate.
+		/// </summary>
+		static Application Start (bool locationGranted)
+		{
+			Context.GrantedPermissions.Clear ();
+			if (locationGranted)
+				Context.GrantedPermissions.Add (Manifest.Permission.AccessFineLocation);
+			var handle = JNIEnv.StartCreateInstance (typeof (MainApplication), "()V");
+			JNIEnv.FinishCreateInstance (handle, "()V");
+			var app = Java.Lang.Object.GetObject<Application> (handle, JniHandleOwnership.TransferLocalRef);
+			app.OnCreate ();
+			return app;
+		}
+
+		static Message Message (string keyid, string type)
+		{
+			var data = new Dictionary<string, string> { ["type"] = type, ["transaction_type"] = "in" };
+			if (keyid != null)
+				data ["keyid"] = keyid;
+			return new Message { Id = "7", Title = "Paid", Text = "50,000 VND", Data = data };
+		}
+
+		[Theory]
+		[InlineData (true)]
+		[InlineData (false)]
+		public void Start_tracks_the_app_and_builds_the_push_connector_by_the_location_permission (bool granted)
+		{
+			var app = Start (granted);
+			var push = PushConnector.Current;
+
+			Assert.IsType<MainApplication> (app);
+			Assert.Same (app, CrossCurrentActivity.Current.Application);
+			Assert.Same (app, push.MessageResponseListener);
+			Assert.Same (app, push.InboxBadgeUpdateListener);
+			Assert.Equal ("dalrelia.droid.MainActivity", push.NotificationHandlerActivity.Name);
+			Assert.Equal (new [] { granted, granted, granted }, new [] { push.EnableLocations, push.EnableBeacons, push.EnableGeo });
+		}
+
+		[Theory]
+		[InlineData ("transaction", NotifyType.transaction)]
+		[InlineData ("deposit", NotifyType.entry)]
+		public void A_present_response_shows_the_message_in_the_app (string type, NotifyType expected)
+		{
+			Start (true);
+
+			var screen = Screen.Capture (() => PushConnector.Current.Deliver (Message ("K-1", type), Present));
+
+			Assert.Equal ("[toast] Paid: 50,000 VND" + Environment.NewLine, screen);
+			var shown = NotifyService.Instance.LastNotification;
+			Assert.Equal (("7", "K-1", expected), (shown.id, shown.keyid, shown.type));
+		}
+
+		[Theory]
+		[InlineData ("K-1", "click", false)]
+		[InlineData (null, "present", false)]
+		[InlineData ("K-1", "present", true)]
+		public void Other_messages_show_nothing (string keyid, string response, bool nullMessage)
+		{
+			Start (true);
+
+			var screen = Screen.Capture (() => PushConnector.Current.Deliver (nullMessage ? null : Message (keyid, "transaction"),
+					new Dictionary<string, string> { ["action"] = response }));
+
+			Assert.Equal ("", screen);
+		}
+
+		[Fact]
+		public void Example_host_prints_the_settings_and_a_toast_for_each_present_message ()
+		{
+			Console.SetIn (new StringReader (string.Join ("\n",
+					"{\"id\": 1, \"title\": \"Paid\", \"text\": \"50,000 VND\", \"data\": {\"keyid\": \"T-1\", \"type\": \"transaction\", \"transaction_type\": null}, \"response\": {\"action\": \"present\"}}",
+					"{\"id\": 2, \"title\": \"Tapped\", \"text\": \"-\", \"data\": {\"keyid\": \"T-2\", \"type\": \"entry\", \"transaction_type\": null}, \"response\": {\"action\": \"click\"}}",
+					"null")));
+
+			var screen = Screen.Capture (() => droid::Program.Main (new [] { "--grant-location" }));
+
+			Assert.Contains ("EnableLocations: True" + Environment.NewLine, screen);
+			Assert.Contains ("NotificationHandlerActivity: dalrelia.droid.MainActivity" + Environment.NewLine, screen);
+			Assert.EndsWith ("SessionsStoreLimit: 0" + Environment.NewLine + "[toast] Paid: 50,000 VND" + Environment.NewLine, screen);
+			Assert.Equal (("1", "T-1"), (NotifyService.Instance.LastNotification.id, NotifyService.Instance.LastNotification.keyid));
+		}
+	}
+}
