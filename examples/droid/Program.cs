@@ -44,7 +44,7 @@ public static class Program
                 Text = Text(push, "text"),
                 Data = Map(push, "data"),
             };
-            connector.Deliver(message, push.ValueKind == JsonValueKind.Null ? null : Map(push, "response"));
+            connector.Deliver(message, message == null ? null : Map(push, "response"));
         }
     }
 

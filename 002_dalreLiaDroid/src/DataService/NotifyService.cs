@@ -9,7 +9,7 @@ namespace dalreLia.DataService
         public static NotifyService Instance { get; } = new NotifyService();
 
         /// <summary>
-        /// The notification shown last, for the screen that opens it.
+        /// The notification shown last.
         /// </summary>
         public NotifyModel LastNotification { get; private set; }
 
