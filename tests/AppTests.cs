@@ -3,10 +3,6 @@ extern alias droid;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Android;
-using Android.App;
-using Android.Content;
-using Android.Runtime;
 using dalreLia.DataService;
 using dalreLia.Droid;
 using dalreLia.Helpers;
@@ -19,21 +15,6 @@ namespace Tests {
 
 	public class AppTests {
 		static readonly Dictionary<string, string> Present = new Dictionary<string, string> { ["action"] = "present" };
-
-		/// <summary>
-		/// Starts the app as Android does: the Java object first, then the wrap constructor, then OnCreate.
-		/// </summary>
-		static Application Start (bool locationGranted)
-		{
-			Context.GrantedPermissions.Clear ();
-			if (locationGranted)
-				Context.GrantedPermissions.Add (Manifest.Permission.AccessFineLocation);
-			var handle = JNIEnv.StartCreateInstance (typeof (MainApplication), "()V");
-			JNIEnv.FinishCreateInstance (handle, "()V");
-			var app = Java.Lang.Object.GetObject<Application> (handle, JniHandleOwnership.TransferLocalRef);
-			app.OnCreate ();
-			return app;
-		}
 
 		static Message Message (string keyid, string type)
 		{
@@ -48,7 +29,7 @@ namespace Tests {
 		[InlineData (false)]
 		public void Start_tracks_the_app_and_builds_the_push_connector_by_the_location_permission (bool granted)
 		{
-			var app = Start (granted);
+			var app = droid::Program.Start (granted);
 			var push = PushConnector.Current;
 
 			Assert.IsType<MainApplication> (app);
@@ -64,7 +45,7 @@ namespace Tests {
 		[InlineData ("deposit", NotifyType.entry)]
 		public void A_present_response_shows_the_message_in_the_app (string type, NotifyType expected)
 		{
-			Start (true);
+			droid::Program.Start (true);
 
 			var screen = Screen.Capture (() => PushConnector.Current.Deliver (Message ("K-1", type), Present));
 
@@ -79,7 +60,7 @@ namespace Tests {
 		[InlineData ("K-1", "present", true)]
 		public void Other_messages_show_nothing (string keyid, string response, bool nullMessage)
 		{
-			Start (true);
+			droid::Program.Start (true);
 
 			var screen = Screen.Capture (() => PushConnector.Current.Deliver (nullMessage ? null : Message (keyid, "transaction"),
 					new Dictionary<string, string> { ["action"] = response }));

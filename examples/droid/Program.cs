@@ -17,15 +17,25 @@ using IE.Imobile.Extremepush.Api.Model;
 
 public static class Program
 {
-    public static void Main(string[] args)
+    /// <summary>
+    /// Starts the app as Android does: its Java object, then the wrap constructor, then OnCreate.
+    /// </summary>
+    public static Application Start(bool grantLocation)
     {
-        if (args.Contains("--grant-location"))
+        Context.GrantedPermissions.Clear();
+        if (grantLocation)
             Context.GrantedPermissions.Add(Manifest.Permission.AccessFineLocation);
 
         var handle = JNIEnv.StartCreateInstance(typeof(MainApplication), "()V");
         JNIEnv.FinishCreateInstance(handle, "()V");
         var app = Java.Lang.Object.GetObject<Application>(handle, JniHandleOwnership.TransferLocalRef);
         app.OnCreate();
+        return app;
+    }
+
+    public static void Main(string[] args)
+    {
+        Start(args.Contains("--grant-location"));
 
         var connector = PushConnector.Current;
         foreach (var setting in typeof(PushConnector).GetProperties(BindingFlags.Public | BindingFlags.Instance))
