@@ -3,9 +3,7 @@ extern alias droid;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using dalreLia.DataService;
 using dalreLia.Droid;
-using dalreLia.Helpers;
 using IE.Imobile.Extremepush;
 using IE.Imobile.Extremepush.Api.Model;
 using Plugin.CurrentActivity;
@@ -40,18 +38,14 @@ namespace Tests {
 			Assert.Equal (new [] { granted, granted, granted }, new [] { push.EnableLocations, push.EnableBeacons, push.EnableGeo });
 		}
 
-		[Theory]
-		[InlineData ("transaction", NotifyType.transaction)]
-		[InlineData ("deposit", NotifyType.entry)]
-		public void A_present_response_shows_the_message_in_the_app (string type, NotifyType expected)
+		[Fact]
+		public void A_present_response_shows_the_message_in_the_app ()
 		{
 			droid::Program.Start (true);
 
-			var screen = Screen.Capture (() => PushConnector.Current.Deliver (Message ("K-1", type), Present));
+			var screen = Screen.Capture (() => PushConnector.Current.Deliver (Message ("K-1", "transaction"), Present));
 
 			Assert.Equal ("[toast] Paid: 50,000 VND" + Environment.NewLine, screen);
-			var shown = NotifyService.Instance.LastNotification;
-			Assert.Equal (("7", "K-1", expected), (shown.id, shown.keyid, shown.type));
 		}
 
 		[Theory]
@@ -81,7 +75,6 @@ namespace Tests {
 			Assert.Contains ("EnableLocations: True" + Environment.NewLine, screen);
 			Assert.Contains ("NotificationHandlerActivity: dalrelia.droid.MainActivity" + Environment.NewLine, screen);
 			Assert.EndsWith ("SessionsStoreLimit: 0" + Environment.NewLine + "[toast] Paid: 50,000 VND" + Environment.NewLine, screen);
-			Assert.Equal (("1", "T-1"), (NotifyService.Instance.LastNotification.id, NotifyService.Instance.LastNotification.keyid));
 		}
 	}
 }

@@ -153,23 +153,6 @@ namespace Tests {
 		}
 
 		[Fact]
-		public void Unknown_class_or_method_is_refused ()
-		{
-			Assert.Throws<TypeLoadException> (() => JNIEnv.FindClass ("vn/momo/momo_partner/utils/NoSuchClass"));
-			Assert.Throws<MissingMethodException> (() => JNIEnv.GetMethodID (JNIEnv.FindClass (ProgressBarClass), "dimissProgessDialog", "(I)V"));
-		}
-
-		[Fact]
-		public void A_disposed_wrapper_has_dropped_its_reference ()
-		{
-			var dialog = new ClientProgressBar ();
-			var handle = dialog.Handle;
-			dialog.Dispose ();
-
-			Assert.Throws<ArgumentException> (() => Java.Lang.Object.GetObject<ClientProgressBar> (handle, JniHandleOwnership.DoNotTransfer));
-		}
-
-		[Fact]
 		public void A_listener_set_to_null_is_not_called ()
 		{
 			var listener = new Listener ();

@@ -9,16 +9,10 @@ namespace dalreLia.DataService
         public static NotifyService Instance { get; } = new NotifyService();
 
         /// <summary>
-        /// The notification shown last.
-        /// </summary>
-        public NotifyModel LastNotification { get; private set; }
-
-        /// <summary>
         /// Shows the notification in the app, as a toast of its title and description.
         /// </summary>
         public void NotifyInApp(NotifyModel model)
         {
-            LastNotification = model;
             Toast.MakeText(Application.Context, $"{model.title}: {model.description}", ToastLength.Long).Show();
         }
     }
