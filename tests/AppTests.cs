@@ -14,9 +14,9 @@ namespace Tests {
 	public class AppTests {
 		static readonly Dictionary<string, string> Present = new Dictionary<string, string> { ["action"] = "present" };
 
-		static Message Message (string keyid, string type)
+		static Message Message (string keyid)
 		{
-			var data = new Dictionary<string, string> { ["type"] = type, ["transaction_type"] = "in" };
+			var data = new Dictionary<string, string> { ["type"] = "transaction", ["transaction_type"] = "in" };
 			if (keyid != null)
 				data ["keyid"] = keyid;
 			return new Message { Id = "7", Title = "Paid", Text = "50,000 VND", Data = data };
@@ -43,7 +43,7 @@ namespace Tests {
 		{
 			droid::Program.Start (true);
 
-			var screen = Screen.Capture (() => PushConnector.Current.Deliver (Message ("K-1", "transaction"), Present));
+			var screen = Screen.Capture (() => PushConnector.Current.Deliver (Message ("K-1"), Present));
 
 			Assert.Equal ("[toast] Paid: 50,000 VND" + Environment.NewLine, screen);
 		}
@@ -56,7 +56,7 @@ namespace Tests {
 		{
 			droid::Program.Start (true);
 
-			var screen = Screen.Capture (() => PushConnector.Current.Deliver (nullMessage ? null : Message (keyid, "transaction"),
+			var screen = Screen.Capture (() => PushConnector.Current.Deliver (nullMessage ? null : Message (keyid),
 					new Dictionary<string, string> { ["action"] = response }));
 
 			Assert.Equal ("", screen);
