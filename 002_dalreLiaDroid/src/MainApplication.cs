@@ -55,7 +55,7 @@ namespace dalreLia.Droid
                 }
                 catch (System.Exception ex)
                 {
-
+                    Console.Error.WriteLine(ex);
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace dalreLia.Droid
                 .SetBeaconExitDelay(1)
                 .SetRequestPermissions(true)
                 .SetEnableLocationDialog(true)
-                .SetIcon("Resources.Drawable.ic_launcher")
+                .SetIcon("ic_launcher")
                 .SetNotificationHandlerActivity(Class.FromType(typeof(MainActivity)))
                 .SetNotificationChannelName("valraVio")
                 .SetShowForegroundNotifications(true)
