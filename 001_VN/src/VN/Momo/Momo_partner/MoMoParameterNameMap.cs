@@ -11,19 +11,19 @@ namespace VN.Momo.Momo_partner
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNameMap']/field[@name='CLIENT_ID']"
 		[Register ("CLIENT_ID")]
-		public const string ClientId = (string) "clientid";
+		public const string ClientId = "clientid";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNameMap']/field[@name='EXTRA']"
 		[Register ("EXTRA")]
-		public const string Extra = (string) "extra";
+		public const string Extra = "extra";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNameMap']/field[@name='PARTNER_CODE']"
 		[Register ("PARTNER_CODE")]
-		public const string PartnerCode = (string) "partnercode";
+		public const string PartnerCode = "partnercode";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNameMap']/field[@name='USER_NAME']"
 		[Register ("USER_NAME")]
-		public const string UserName = (string) "username";
+		public const string UserName = "username";
 
 		/// <summary>
 		/// Internal constructor: only the assembly can subclass; the type serves as a holder of

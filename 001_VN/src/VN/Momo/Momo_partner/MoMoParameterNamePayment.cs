@@ -11,59 +11,59 @@ namespace VN.Momo.Momo_partner
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='AMOUNT']"
 		[Register ("AMOUNT")]
-		public const string Amount = (string) "amount";
+		public const string Amount = "amount";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='DESCRIPTION']"
 		[Register ("DESCRIPTION")]
-		public const string Description = (string) "description";
+		public const string Description = "description";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='EXTRA']"
 		[Register ("EXTRA")]
-		public const string Extra = (string) "extra";
+		public const string Extra = "extra";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='EXTRA_DATA']"
 		[Register ("EXTRA_DATA")]
-		public const string ExtraData = (string) "extraData";
+		public const string ExtraData = "extraData";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='FEE']"
 		[Register ("FEE")]
-		public const string Fee = (string) "fee";
+		public const string Fee = "fee";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='LANGUAGE']"
 		[Register ("LANGUAGE")]
-		public const string Language = (string) "language";
+		public const string Language = "language";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='MERCHANT_BILL_ID']"
 		[Register ("MERCHANT_BILL_ID")]
-		public const string MerchantBillId = (string) "billId";
+		public const string MerchantBillId = "billId";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='MERCHANT_CODE']"
 		[Register ("MERCHANT_CODE")]
-		public const string MerchantCode = (string) "merchantcode";
+		public const string MerchantCode = "merchantcode";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='MERCHANT_NAME']"
 		[Register ("MERCHANT_NAME")]
-		public const string MerchantName = (string) "merchantname";
+		public const string MerchantName = "merchantname";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='MERCHANT_NAME_LABEL']"
 		[Register ("MERCHANT_NAME_LABEL")]
-		public const string MerchantNameLabel = (string) "merchantnamelabel";
+		public const string MerchantNameLabel = "merchantnamelabel";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='PARTNER_CODE']"
 		[Register ("PARTNER_CODE")]
-		public const string PartnerCode = (string) "partnerCode";
+		public const string PartnerCode = "partnerCode";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='REQUEST_ID']"
 		[Register ("REQUEST_ID")]
-		public const string RequestId = (string) "requestId";
+		public const string RequestId = "requestId";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='REQUEST_TYPE']"
 		[Register ("REQUEST_TYPE")]
-		public const string RequestType = (string) "requestType";
+		public const string RequestType = "requestType";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='vn.momo.momo_partner']/class[@name='MoMoParameterNamePayment']/field[@name='SUBMIT_URL_WEB']"
 		[Register ("SUBMIT_URL_WEB")]
-		public const string SubmitUrlWeb = (string) "SUBMIT_URL_WEB";
+		public const string SubmitUrlWeb = "SUBMIT_URL_WEB";
 
 		/// <summary>
 		/// Internal constructor: the type only holds request field names and is not meant to be
