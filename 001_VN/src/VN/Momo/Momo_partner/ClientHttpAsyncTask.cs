@@ -57,8 +57,8 @@ namespace VN.Momo.Momo_partner
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/vn/momo/momo_partner/ClientHttpAsyncTask_RequestToServerListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object)this).Handle, "()V");
-				this.sender = sender;;
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
+				this.sender = sender;
 			}
 			
 			/// <summary>

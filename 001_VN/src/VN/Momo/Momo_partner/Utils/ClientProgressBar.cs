@@ -47,7 +47,7 @@ namespace VN.Momo.Momo_partner.Utils {
 		// Metadata.xml XPath method reference: path="/api/package[@name='vn.momo.momo_partner.utils']/class[@name='ClientProgressBar']/constructor[@name='ClientProgressBar' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
 		public ClientProgressBar () : base (
-			(global::System.IntPtr) 0,
+			IntPtr.Zero,
 			global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero Handle means the peer was already attached by a subclass or by the
