@@ -76,7 +76,7 @@ namespace dalreLia.Droid
             // callback runs.
             PermissionService.Instance.CheckLocationPermission(status =>
             {
-                var res = new IE.Imobile.Extremepush.PushConnector.Builder("YOUR_EXTREMEPUSH_APP_KEY", "YOUR_FCM_SENDER_ID")
+                new IE.Imobile.Extremepush.PushConnector.Builder("YOUR_EXTREMEPUSH_APP_KEY", "YOUR_FCM_SENDER_ID")
                 .SetMessageResponseListener(this)
                 .SetInboxBadgeUpdateListener(this)
                 .SetEnableLocations(status)
